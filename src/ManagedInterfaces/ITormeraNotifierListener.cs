@@ -1,0 +1,13 @@
+namespace ManagedInterfaces
+{
+    /// <summary>
+    /// Callbacks for notifier start, stop and autostart changes.
+    /// </summary>
+    public interface ITormeraNotifierListener
+    {
+        void onTormeraNotifierStarted();
+        void onTormeraNotifierStopped();
+        void onTormeraNotifierAutoStartChanged();
+    }
+
+}
