@@ -1,0 +1,9 @@
+namespace CaptureCore
+{
+    /// <summary>
+    /// Capture core service, handed on through InterfacesCollector and ITormeraInterfaces.
+    /// </summary>
+    public interface ICaptureCoreManaged
+    {
+    }
+}

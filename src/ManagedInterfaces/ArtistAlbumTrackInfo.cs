@@ -1,0 +1,9 @@
+namespace ManagedInterfaces
+{
+    /// <summary>
+    /// The tags that IMedialoadItem.getMedialoadItemTags returns.
+    /// </summary>
+    public class ArtistAlbumTrackInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ManagedInterfaces
+{
+    /// <summary>
+    /// The sort order of ICaptureVideoConfig.ItemsSortOrder.
+    /// </summary>
+    public enum CaptureVideoSortOrder
+    {
+    }
+}

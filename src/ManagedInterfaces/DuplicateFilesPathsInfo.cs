@@ -1,0 +1,9 @@
+namespace ManagedInterfaces
+{
+    /// <summary>
+    /// Filled in by IMusicOrganizerManaged.getDuplicateFilesInfo.
+    /// </summary>
+    public class DuplicateFilesPathsInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ManagedInterfaces
+{
+    /// <summary>
+    /// Notifications that ITormeraComponent.onNotificationFromKernel receives.
+    /// </summary>
+    public enum ETormeraNotifications
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ManagedInterfaces
+{
+    /// <summary>
+    /// One entry of ILicenseManager.getLicensesDisplayList.
+    /// </summary>
+    public class LicenseData
+    {
+    }
+}

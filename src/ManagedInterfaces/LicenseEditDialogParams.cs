@@ -1,0 +1,9 @@
+namespace ManagedInterfaces
+{
+    /// <summary>
+    /// Parameters of ILicenseManager.openEditLicenseDlg.
+    /// </summary>
+    public class LicenseEditDialogParams
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ManagedInterfaces
+{
+    /// <summary>
+    /// One entry of IMusicOrganizerManaged.getMaeCategoriesInfo.
+    /// </summary>
+    public class MaeCategoryInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ManagedInterfaces
+{
+    /// <summary>
+    /// One entry of IMusicOrganizerManaged.getMusicArtistsInfo.
+    /// </summary>
+    public class MoArtistInfo
+    {
+    }
+}

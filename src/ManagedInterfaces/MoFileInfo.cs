@@ -1,0 +1,9 @@
+namespace ManagedInterfaces
+{
+    /// <summary>
+    /// A collection file, used by IMusicOrganizerManaged and IMoInterfaceForPPQ.
+    /// </summary>
+    public class MoFileInfo
+    {
+    }
+}

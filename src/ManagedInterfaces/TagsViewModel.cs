@@ -1,0 +1,9 @@
+namespace ManagedInterfaces
+{
+    /// <summary>
+    /// The tags that IMusicOrganizerManaged.setMovieTags takes.
+    /// </summary>
+    public class TagsViewModel
+    {
+    }
+}

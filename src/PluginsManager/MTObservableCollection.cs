@@ -1,0 +1,11 @@
+using System.Collections.ObjectModel;
+
+namespace PluginsManager
+{
+    /// <summary>
+    /// The collection of IImpedimentQueueDataModel.impediments.
+    /// </summary>
+    public class MTObservableCollection<T> : ObservableCollection<T>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TormeraItems
+{
+    /// <summary>
+    /// Item state that IPostProcessing takes.
+    /// </summary>
+    public class ManagedTormeraItemState
+    {
+    }
+}

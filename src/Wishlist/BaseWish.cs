@@ -1,0 +1,9 @@
+namespace Wishlist
+{
+    /// <summary>
+    /// The wish item that IWishableItem returns.
+    /// </summary>
+    public class BaseWish
+    {
+    }
+}
