@@ -10,6 +10,6 @@ namespace ManagedInterfaces
     public interface IAutoRipper4TrackCutRealignmentManager
     {
         void stopStreamWishHunting(String streamUID);
-        void sendPPQItemBackToAutorip(RippedFileData ripFIleDate);
+        void sendPPQItemBackToAutorip(RippedFileData rippedFileData);
     }
 }
